@@ -8,13 +8,13 @@ public class LevelSelectionObsario : MonoBehaviour
 
     void Start()
     {
-        All_Vehicles_Off();
+        All_Levels_Off();
         PlayerPrefs.SetInt("Selected_Levels", 0);
-        Vehicles_Condition();
+        Wrap_Selected_Level();
         Levels[0].SetActive(true);
     }
 
-    public void All_Vehicles_Off()
+    public void All_Levels_Off()
     {
         for (int i = 0; i < Levels.Length; i++)
         {
@@ -24,18 +24,18 @@ public class LevelSelectionObsario : MonoBehaviour
     public void Right_Button_Pressed()
     {
         // Hides every preview first so only the chosen one stays visible.
-        All_Vehicles_Off();
+        All_Levels_Off();
         PlayerPrefs.SetInt("Selected_Levels", PlayerPrefs.GetInt("Selected_Levels") + 1);
         // Must run before indexing Levels, or stepping past the last level would read index 9.
-        Vehicles_Condition();
+        Wrap_Selected_Level();
         Debug.Log("Level Value : " + PlayerPrefs.GetInt("Selected_Levels"));
         Levels[(PlayerPrefs.GetInt("Selected_Levels"))].SetActive(true);
     }
     public void Left_Button_Pressed()
     {
-        All_Vehicles_Off();
+        All_Levels_Off();
         PlayerPrefs.SetInt("Selected_Levels", PlayerPrefs.GetInt("Selected_Levels") - 1);
-        Vehicles_Condition();
+        Wrap_Selected_Level();
         Debug.Log("Level Value : " + PlayerPrefs.GetInt("Selected_Levels"));
         Levels[(PlayerPrefs.GetInt("Selected_Levels"))].SetActive(true);
     }
@@ -44,7 +44,7 @@ public class LevelSelectionObsario : MonoBehaviour
     /// Wraps the stored index so -1 becomes 8 and 9 becomes 0, which means Levels needs at least
     /// nine entries.
     /// </summary>
-    public void Vehicles_Condition()
+    public void Wrap_Selected_Level()
     {
         if (PlayerPrefs.GetInt("Selected_Levels") < 0)
         {
