@@ -18,7 +18,7 @@ public class LevelSelectionObsario : MonoBehaviour
     {
         for (int i = 0; i < Levels.Length; i++)
         {
-            Levels[i].gameObject.SetActive(false);
+            Levels[i].SetActive(false);
         }
     }
     public void Right_Button_Pressed()
@@ -29,7 +29,7 @@ public class LevelSelectionObsario : MonoBehaviour
         // Must run before indexing Levels, or stepping past the last level would read index 9.
         Wrap_Selected_Level();
         Debug.Log("Level Value : " + PlayerPrefs.GetInt("Selected_Levels"));
-        Levels[(PlayerPrefs.GetInt("Selected_Levels"))].SetActive(true);
+        Levels[PlayerPrefs.GetInt("Selected_Levels")].SetActive(true);
     }
     public void Left_Button_Pressed()
     {
@@ -37,7 +37,7 @@ public class LevelSelectionObsario : MonoBehaviour
         PlayerPrefs.SetInt("Selected_Levels", PlayerPrefs.GetInt("Selected_Levels") - 1);
         Wrap_Selected_Level();
         Debug.Log("Level Value : " + PlayerPrefs.GetInt("Selected_Levels"));
-        Levels[(PlayerPrefs.GetInt("Selected_Levels"))].SetActive(true);
+        Levels[PlayerPrefs.GetInt("Selected_Levels")].SetActive(true);
     }
 
     /// <summary>
