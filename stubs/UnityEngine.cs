@@ -41,11 +41,3 @@ namespace UnityEngine
         }
     }
 }
-
-namespace UnityEngine.UI
-{
-}
-
-namespace DG.Tweening
-{
-}
